@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class GimbalLock : MonoBehaviour {
+	private Quaternion newDirection;
+	private bool startPressed;
 
 	private void Start () {
 		// Target of -90 on X with 45 on Y; compare with GimbalLock2, which puts 45 on Z.

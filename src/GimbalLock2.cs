@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class GimbalLock2 : MonoBehaviour {
+	private Quaternion newDirection;
+	private bool startPressed;
 	
 	private void Start () {
 		// Same -90 pitch as GimbalLock, but the 45 goes on Z.
