@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class GUIWindow : MonoBehaviour {
+public class GUIWindow : MonoBehaviour {
 	public GameObject Box1, Box2;
 	public Rect Box1Rect, Box1Direction, Box2Rect, Box2Direction, playButton;
 

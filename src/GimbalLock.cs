@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class GimbalLock : MonoBehaviour {
+public class GimbalLock : MonoBehaviour {
 	private Quaternion newDirection;
 	private bool startPressed;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class GimbalLock2 : MonoBehaviour {
+public class GimbalLock2 : MonoBehaviour {
 	private Quaternion newDirection;
 	private bool startPressed;
 	
